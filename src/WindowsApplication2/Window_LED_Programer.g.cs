@@ -205,16 +205,6 @@ namespace WindowsApplication2
 
         public string str_file_default_param;
 
-        public byte flag_language;
-
-        public string str_buf;
-
-        public ushort selected_series;
-
-        public ushort selected_model;
-
-        public byte Value_OTP = 0;
-
         // 保存上位机参数:由"保存配置"按键触发.
         public bool Saveparam(string str_buf)
         {
