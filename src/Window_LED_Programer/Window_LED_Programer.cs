@@ -986,5 +986,39 @@ namespace WindowsApplication2
        		 }
          }	
         }
-	}
+	
+
+        private void button_connect_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button_reconnect_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
+        {
+        }
+
+        private void button_read_driver_Click(object sender, EventArgs e)
+        {
+        }
+
+        public bool check_configure_param()
+        {
+            return true;
+        }
+
+        private void button_configure_param_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Window_LED_Programer_FormClosing(object sender, FormClosingEventArgs e)
+        {
+        }
+
+        private void Window_LED_Programer_FormClosed(object sender, FormClosedEventArgs e)
+        {
+        }
+    }
 }

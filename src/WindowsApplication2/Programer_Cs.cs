@@ -5,5 +5,13 @@ namespace WindowsApplication2
         public Programer_Cs()
         {
         }
+
+        [System.STAThread]
+        static void Main()
+        {
+            System.Windows.Forms.Application.EnableVisualStyles();
+            System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
+            System.Windows.Forms.Application.Run(new Programer_Cs());
+        }
     }
 }

@@ -286,5 +286,216 @@ namespace WindowsApplication2
                 MessageBox.Show(ex.Message);
             }
         }
+
+        private void tabPage1_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void tabPage1_MouseUp(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void tabPage2_2_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void Window_LED_Programer_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Window_LED_Programer_MouseClick(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void Window_LED_Programer_MouseUp(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void pictureBox3_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void numericUpDown_time_ctr_M1_KeyDown(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void label_text_IUP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void textBox_Max_I_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void checkBox_time_ctr0_CheckedChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void checkBox_time_ctr1_CheckedChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void checkBox_time_ctr2_CheckedChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void checkBox_time_ctr3_CheckedChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void checkBox_time_ctr4_CheckedChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void checkBox_time_ctr5_CheckedChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void checkBox_time_ctr6_CheckedChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void checkBox_time_ctr7_CheckedChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_H1_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_H2_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_H3_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_H4_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_H5_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_H6_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_H7_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_M1_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_M2_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_M3_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_M4_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_M5_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_M6_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_M7_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_P1_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_P2_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_P3_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_P4_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_P5_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_P6_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_P7_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_P0_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void numericUpDown_time_ctr_S0_ValueChanged(object sender, EventArgs e)
+        {
+            tabPage2_2.Refresh();
+        }
+
+        private void tabPage1_Paint(object sender, PaintEventArgs e)
+        {
+        }
+
+        private void tabPage2_2_Paint(object sender, PaintEventArgs e)
+        {
+        }
+
+        public void paint_tabPage1_curve()
+        {
+        }
+
+        public void paint_time_curve()
+        {
+        }
     }
 }

@@ -608,5 +608,17 @@ namespace WindowsApplication2
                     System.Windows.Forms.MessageBox.Show("驱动型号文件丢失");
             }
         }
+
+        private void comboBox_series_SelectedValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void comboBox_model_SelectedValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        public void change_model_follow_series()
+        {
+        }
     }
 }

@@ -1087,7 +1087,33 @@ public partial class Window_LED_Programer :   System.Windows.Forms.Form
             temp_value_cout = (ushort)((temp_start) + ((ADC_data_h - ADC_data_l) / 5));
         }
 
+        public bool check_GSBC_param(bool flag_alarm)
+        {
+            return true;
+        }
 
+        private void button_restore_defaults_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button_timing_dim_defaults_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button_DIM_defaults_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void checkBox_compatible_signal_dimming_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void checkBox_Enable_Adaptive_duration_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void linkLabel_brivovik_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
     }
-
 }
