@@ -10,6 +10,7 @@ namespace WindowsApplication2
             ushort ADC_data = 0;
 
             ADC_data = (ushort)(((read_data_h << 8) & 0xff00) + (read_data_l & 0xff));
+            ushort_buf = ADC_data;
 
             if (ADC_data > 796)
                 temp_value_str = "50-";

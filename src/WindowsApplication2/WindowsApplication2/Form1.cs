@@ -1084,36 +1084,156 @@ public partial class Window_LED_Programer :   System.Windows.Forms.Form
 
         public void count_temp()
         {
-            temp_value_cout = (ushort)((temp_start) + ((ADC_data_h - ADC_data_l) / 5));
+            temp_value_cout = (ushort)((temp_start) + ((ADC_data_h - ushort_buf) / ((ADC_data_h - ADC_data_l) / 5)));
         }
 
+        //光衰补偿表: 时间(千小时) <= KH_MAX, 补偿电流(%) <= BUCHANG_MAX; 错误的项恢复为默认值
         public bool check_GSBC_param(bool flag_alarm)
         {
-            return true;
+            TextBox[] textBox_kH = { textBox_kH1, textBox_kH2, textBox_kH3, textBox_kH4, textBox_kH5, textBox_kH6, textBox_kH7, textBox_kH8, textBox_kH9, textBox_kH10, textBox_kH11, textBox_kH12, textBox_kH13, textBox_kH14 };
+            TextBox[] textBox_IP = { textBox_IP1, textBox_IP2, textBox_IP3, textBox_IP4, textBox_IP5, textBox_IP6, textBox_IP7, textBox_IP8, textBox_IP9, textBox_IP10, textBox_IP11, textBox_IP12, textBox_IP13, textBox_IP14 };
+            byte[] kH_default = { 10, 12, 14, 16, 18, 20, 22, 24, 26, 28, 30, 32, 34, 36 };
+            byte[] IP_default = { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 16, 20 };
+            bool ret = true;
+            byte i;
+
+            for (i = 0; i < 14; i++)
+            {
+                try
+                {
+                    byte_KH[i + 1] = Convert.ToByte(textBox_kH[i].Text);
+                }
+                catch (Exception)
+                {
+                    byte_KH[i + 1] = 0xff;
+                }
+                if (byte_KH[i + 1] > KH_MAX)
+                {
+                    byte_KH[i + 1] = kH_default[i];
+                    textBox_kH[i].Text = Convert.ToString(kH_default[i]);
+                    ret = false;
+                }
+
+                try
+                {
+                    byte_IP[i + 1] = Convert.ToByte(textBox_IP[i].Text);
+                }
+                catch (Exception)
+                {
+                    byte_IP[i + 1] = 0xff;
+                }
+                if (byte_IP[i + 1] > BUCHANG_MAX)
+                {
+                    byte_IP[i + 1] = IP_default[i];
+                    textBox_IP[i].Text = Convert.ToString(IP_default[i]);
+                    ret = false;
+                }
+            }
+
+            if ((!ret) && flag_alarm)
+            {
+                if (flag_language == 0)
+                {
+                    MessageBox.Show("The param of compensation is wrong, it is set back to default");
+                }
+                else
+                {
+                    MessageBox.Show("光衰补偿参数错误，已恢复默认值");
+                }
+            }
+            return ret;
         }
 
         private void button_restore_defaults_Click(object sender, EventArgs e)
         {
+            comboBox_model_SelectedValueChanged(sender, e);
+            button_timing_dim_defaults_Click(sender, e);
+            button_DIM_defaults_Click(sender, e);
+            tabPage1.Refresh();
         }
 
         private void button_timing_dim_defaults_Click(object sender, EventArgs e)
         {
+            checkBox_time_ctr0.Checked = false;
+            checkBox_time_ctr1.Checked = true;
+            checkBox_time_ctr2.Checked = false;
+            checkBox_time_ctr3.Checked = false;
+            checkBox_time_ctr4.Checked = false;
+            checkBox_time_ctr5.Checked = false;
+            checkBox_time_ctr6.Checked = false;
+            checkBox_time_ctr7.Checked = false;
+            numericUpDown_time_ctr_S0.Value = 0;
+            numericUpDown_time_ctr_P0.Value = 100;
+            numericUpDown_time_ctr_H1.Value = 20;
+            numericUpDown_time_ctr_H2.Value = 0;
+            numericUpDown_time_ctr_H3.Value = 0;
+            numericUpDown_time_ctr_H4.Value = 0;
+            numericUpDown_time_ctr_H5.Value = 0;
+            numericUpDown_time_ctr_H6.Value = 0;
+            numericUpDown_time_ctr_H7.Value = 0;
+            numericUpDown_time_ctr_M1.Value = 0;
+            numericUpDown_time_ctr_M2.Value = 0;
+            numericUpDown_time_ctr_M3.Value = 0;
+            numericUpDown_time_ctr_M4.Value = 0;
+            numericUpDown_time_ctr_M5.Value = 0;
+            numericUpDown_time_ctr_M6.Value = 0;
+            numericUpDown_time_ctr_M7.Value = 0;
+            numericUpDown_time_ctr_P1.Value = 100;
+            numericUpDown_time_ctr_P2.Value = 0;
+            numericUpDown_time_ctr_P3.Value = 0;
+            numericUpDown_time_ctr_P4.Value = 0;
+            numericUpDown_time_ctr_P5.Value = 0;
+            numericUpDown_time_ctr_P6.Value = 0;
+            numericUpDown_time_ctr_P7.Value = 0;
+            checkBox_circulate.Checked = false;
+            comboBox_gradual_change.Text = "10";
+            comboBox_initial_grade.Text = "100";
+            comboBox_retention_time.Text = "10";
+            checkBox_compatible_signal_dimming.Checked = false;
+            checkBox_Enable_Adaptive_duration.Checked = false;
+            numericUpDown_defualt_H.Value = 12;
+            numericUpDown_Reference_days.Value = 7;
+            tabPage2_2.Refresh();
         }
 
         private void button_DIM_defaults_Click(object sender, EventArgs e)
         {
+            checkBox_sense_direction.Checked = false;
+            comboBox_DIM_gear.Text = "0－10V";
+            comboBox_PWM_rate.Text = "1000Hz";
+            comboBox_resistance_gear.Text = "0－100K";
+            comboBox_off_value.Text = "5%";
+            comboBox_on_value.Text = "7%";
         }
 
         private void checkBox_compatible_signal_dimming_CheckedChanged(object sender, EventArgs e)
         {
+            if (checkBox_compatible_signal_dimming.Checked)
+            {
+                checkBox_Dim_timer.Checked = true;
+                checkBox_Dim_line.Checked = false;
+            }
         }
 
         private void checkBox_Enable_Adaptive_duration_CheckedChanged(object sender, EventArgs e)
         {
+            if (checkBox_Enable_Adaptive_duration.Checked)
+            {
+                checkBox_Dim_timer.Checked = true;
+                checkBox_Dim_line.Checked = false;
+            }
         }
 
         private void linkLabel_brivovik_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            try
+            {
+                System.Diagnostics.Process.Start("http://" + linkLabel_brivovik.Text);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
     }
 }
