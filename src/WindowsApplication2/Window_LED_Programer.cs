@@ -611,14 +611,65 @@ namespace WindowsApplication2
 
         private void comboBox_series_SelectedValueChanged(object sender, EventArgs e)
         {
+            if (comboBox_series.SelectedIndex >= 0)
+            {
+                selected_series = (ushort)comboBox_series.SelectedIndex;
+                change_model_follow_series();
+            }
         }
 
         private void comboBox_model_SelectedValueChanged(object sender, EventArgs e)
         {
+            if (comboBox_model.SelectedIndex < 0)
+            {
+                return;
+            }
+            selected_model = (ushort)comboBox_model.SelectedIndex;
+            ed_P = max_P_buf[selected_series % 3, selected_model % 50];
+            ed_U = max_U_buf[selected_series % 3, selected_model % 50];
+            ed_I = max_I_buf[selected_series % 3, selected_model % 50];
+            textBox_Max100_I.Text = Convert.ToString(max_I_buf[selected_series % 3, selected_model % 50]);
+            textBox_Set100_I.Text = Convert.ToString(def_I_buf[selected_series % 3, selected_model % 50]);
+            textBox_min_value.Text = Convert.ToString(min_I_buf[selected_series % 3, selected_model % 50]);
+            if (off_or_no[selected_series % 3, selected_model % 50] == 0)
+            {
+                checkBox_output_off_enable.Checked = false;  //勾选  开/关功能
+                panel_on_off.Enabled = false;                //启用控件
+            }
+            else
+            {
+                checkBox_output_off_enable.Checked = true;  //勾选  开/关功能
+                panel_on_off.Enabled = true;                //启用控件
+            }
+            textBox_off_value.Text = Convert.ToString(off_I_buf[selected_series % 3, selected_model % 50]);
+            textBox_on_value.Text = Convert.ToString(on_I_buf[selected_series % 3, selected_model % 50]);
+            Value_OTP = otp_buf[selected_series % 3, selected_model % 50];
+            textBox_OTP.Text = Convert.ToString(Value_OTP);
+            label_text_IUP.Text = "I:" + Convert.ToString(ed_I) + "A  U:" + Convert.ToString(ed_U) + "V  P:" + Convert.ToString(ed_P) + "W";
+            textBox_Max_I.Text = Convert.ToString(ed_I);
+            textBox_Max_U.Text = Convert.ToString(ed_U);
+            textBox_Max_P.Text = Convert.ToString(ed_P);
+            Update_dim_curve();
         }
 
+        //型号列表跟随系列; 读驱动后型号取自 read_byte[4] 的低5位
         public void change_model_follow_series()
         {
+            ushort k;
+            comboBox_model.Items.Clear();
+            for (k = 0; k < model_count[selected_series]; k++)
+            {
+                comboBox_model.Items.Add(model_buf[selected_series, k]);
+            }
+            k = 0;
+            if ((flag_read_ok == 7) && ((read_byte[4] & 0x1f) < model_count[selected_series]))
+            {
+                k = (ushort)(read_byte[4] & 0x1f);
+            }
+            if (k < comboBox_model.Items.Count)
+            {
+                comboBox_model.SelectedIndex = k;
+            }
         }
     }
 }
