@@ -484,18 +484,106 @@ namespace WindowsApplication2
 
         private void tabPage1_Paint(object sender, PaintEventArgs e)
         {
+            flag_count_paint_tabPage1 = 2;
         }
 
         private void tabPage2_2_Paint(object sender, PaintEventArgs e)
         {
+            flag_count_paint_time_curve = 2;
         }
 
+        //工作曲线: X 轴 label_I0..label_I10 (0-100% I Max), Y 轴 label_U0..label_U10 (0-100V)
         public void paint_tabPage1_curve()
         {
+            System.Drawing.Graphics g = tabPage1.CreateGraphics();
+            float x0 = label_I0.Left + label_I0.Width / 2.0f;
+            float x100 = label_I10.Left + label_I10.Width / 2.0f;
+            float y0 = label_U0.Top + label_U0.Height / 2.0f;
+            float y100 = label_U10.Top + label_U10.Height / 2.0f;
+            System.Drawing.PointF[] curve = new System.Drawing.PointF[101];
+            float U;
+            float x;
+            byte i;
+
+            g.DrawLine(System.Drawing.Pens.Black, x0, y0, x100, y0);
+            g.DrawLine(System.Drawing.Pens.Black, x0, y0, x0, y100);
+            if (I_max > 0)
+            {
+                for (i = 0; i <= 100; i++)
+                {
+                    U = ed_U;
+                    if ((i > 0) && (ed_P / (I_max * i / 100.0f) < U))
+                    {
+                        U = ed_P / (I_max * i / 100.0f);   //恒功率
+                    }
+                    curve[i] = new System.Drawing.PointF(x0 + (x100 - x0) * i / 100.0f, y0 - (y0 - y100) * U / 100.0f);
+                }
+                g.DrawLines(new System.Drawing.Pen(System.Drawing.Color.Blue, 2), curve);
+
+                x = x0 + (x100 - x0) * I_set / I_max;  //设定电流
+                g.DrawLine(new System.Drawing.Pen(System.Drawing.Color.Red, 2), x, y0, x, y100);
+            }
+            g.Dispose();
         }
 
+        //定时曲线: X 轴 label_time_H0..label_time_H15 (小时), Y 轴 label_time_graphic_0..10 (0-100%)
         public void paint_time_curve()
         {
+            System.Drawing.Graphics g = tabPage2_2.CreateGraphics();
+            CheckBox[] step = { checkBox_time_ctr1, checkBox_time_ctr2, checkBox_time_ctr3, checkBox_time_ctr4, checkBox_time_ctr5, checkBox_time_ctr6, checkBox_time_ctr7 };
+            NumericUpDown[] hour = { numericUpDown_time_ctr_H1, numericUpDown_time_ctr_H2, numericUpDown_time_ctr_H3, numericUpDown_time_ctr_H4, numericUpDown_time_ctr_H5, numericUpDown_time_ctr_H6, numericUpDown_time_ctr_H7 };
+            NumericUpDown[] minute = { numericUpDown_time_ctr_M1, numericUpDown_time_ctr_M2, numericUpDown_time_ctr_M3, numericUpDown_time_ctr_M4, numericUpDown_time_ctr_M5, numericUpDown_time_ctr_M6, numericUpDown_time_ctr_M7 };
+            NumericUpDown[] power = { numericUpDown_time_ctr_P1, numericUpDown_time_ctr_P2, numericUpDown_time_ctr_P3, numericUpDown_time_ctr_P4, numericUpDown_time_ctr_P5, numericUpDown_time_ctr_P6, numericUpDown_time_ctr_P7 };
+            float x0 = label_time_H0.Left + label_time_H0.Width / 2.0f;
+            float x15 = label_time_H15.Left + label_time_H15.Width / 2.0f;
+            float y0 = label_time_graphic_0.Top + label_time_graphic_0.Height / 2.0f;
+            float y100 = label_time_graphic_10.Top + label_time_graphic_10.Height / 2.0f;
+            System.Collections.Generic.List<System.Drawing.PointF> curve = new System.Collections.Generic.List<System.Drawing.PointF>();
+            float t = 0;     //小时
+            float t_end;
+            float p;
+            byte i;
+
+            g.DrawLine(System.Drawing.Pens.Black, x0, y0, x15, y0);
+            g.DrawLine(System.Drawing.Pens.Black, x0, y0, x0, y100);
+            do
+            {
+                t_end = t;
+                for (i = 0; i <= 7 && t < 15; i++)
+                {
+                    if (i == 0)
+                    {
+                        if (!checkBox_time_ctr0.Checked)
+                        {
+                            continue;
+                        }
+                        p = (float)numericUpDown_time_ctr_P0.Value;
+                        t_end = t + (float)numericUpDown_time_ctr_S0.Value / 3600.0f;
+                    }
+                    else
+                    {
+                        if (!step[i - 1].Checked)
+                        {
+                            continue;
+                        }
+                        p = (float)power[i - 1].Value;
+                        t_end = t + (float)hour[i - 1].Value + (float)minute[i - 1].Value / 60.0f;
+                    }
+                    if (t_end > 15)
+                    {
+                        t_end = 15;
+                    }
+                    curve.Add(new System.Drawing.PointF(x0 + (x15 - x0) * t / 15.0f, y0 - (y0 - y100) * p / 100.0f));
+                    curve.Add(new System.Drawing.PointF(x0 + (x15 - x0) * t_end / 15.0f, y0 - (y0 - y100) * p / 100.0f));
+                    t = t_end;
+                }
+            }
+            while (checkBox_circulate.Checked && t < 15 && t_end > 0);
+            if (curve.Count >= 2)
+            {
+                g.DrawLines(new System.Drawing.Pen(System.Drawing.Color.Blue, 2), curve.ToArray());
+            }
+            g.Dispose();
         }
     }
 }

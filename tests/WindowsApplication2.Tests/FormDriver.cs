@@ -62,6 +62,17 @@ namespace WindowsApplication2.Tests
             return m.Invoke(Form, args);
         }
 
+        // What the screen shows of a control (the curves are drawn on it with CreateGraphics).
+        public System.Drawing.Bitmap Capture(Control c)
+        {
+            System.Drawing.Bitmap b = new System.Drawing.Bitmap(c.Width, c.Height);
+            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(b))
+            {
+                g.CopyFromScreen(c.PointToScreen(System.Drawing.Point.Empty), System.Drawing.Point.Empty, c.Size);
+            }
+            return b;
+        }
+
         public void Pump(int milliseconds)
         {
             DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
@@ -90,6 +101,7 @@ namespace WindowsApplication2.Tests
             closer.Stop();
             Form.Close();
             Form.Dispose();
+            Pump(100);
             closer.Dispose();
         }
     }
