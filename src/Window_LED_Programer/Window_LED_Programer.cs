@@ -35,6 +35,11 @@ namespace WindowsApplication2
                     }
             }
 
+          if ((Type.GetType("Mono.Runtime") != null) && serialPort1.IsOpen && (serialPort1.BytesToRead > 0))
+            {
+              serialPort1_DataReceived(serialPort1, null);  //Mono 不产生 DataReceived 事件
+            }
+
         //2012.8.16
      	time_tick++;
      	 if (time_tick>=20)
@@ -625,6 +630,7 @@ namespace WindowsApplication2
               else if (flag_send==2)
                 {
                   flag_send=0;
+                  button_read_driver.Enabled=(flag_connect_status>0);
                     if (flag_connect_status>0)
                      {
                         if (flag_language==0)  
@@ -988,37 +994,436 @@ namespace WindowsApplication2
         }
 	
 
+
+
+        //连接/断开: 打开 comboBox_com 所选端口并发送连接命令, 与 timer1_Tick 重试时相同
         private void button_connect_Click(object sender, EventArgs e)
         {
+            byte[] command_btye = new byte[6];
+
+            if (flag_connect_status == 0)
+            {
+                try
+                {
+                    if (serialPort1.IsOpen == true)
+                    {
+                        serialPort1.Close();
+                    }
+                    serialPort1.PortName = comboBox_com.Text;
+                    com_num_now = Convert.ToByte(comboBox_com.Text.Substring(3));
+                    serialPort1.Open();
+                    if (serialPort1.BytesToRead > 0)
+                    {
+                        serialPort1.DiscardInBuffer();
+                    }
+                    command_btye[0] = 0x80;
+                    command_btye[1] = 0x7f;
+                    command_btye[2] = 0xa2;
+                    command_btye[3] = 0x01;
+                    command_btye[4] = 0xdd;
+                    command_btye[5] = 0xde;
+                    serialPort1.Write(command_btye, 0, 6);
+                    flag_first_connect = 1;
+                    time1_count = 0;
+                    read_time_out = 30;
+                    flag_send = 0x01;
+                    read_long = 1;
+                    read_num_now = 0;
+                    command_byte = 2;
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+            }
+            else
+            {
+                serialPort1.Close();
+                flag_connect_status = 0;
+                flag_send = 2;
+            }
         }
 
         private void button_reconnect_Click(object sender, EventArgs e)
         {
+            check_com();
+            flag_send = 2;
+            if (com_count_now > 0)
+            {
+                button_connect_Click(sender, e);
+            }
         }
 
+        //接收 连接(1)、配置(5,9)、系统参数(10) 的应答; 读驱动(6)由 timer1_Tick 读取. 不操作控件
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
+            byte frame_long;
+            byte c = 0;
+            byte j;
+
+            if ((flag_send != 0x01) && (flag_send != 0x05) && (flag_send != 0x09) && (flag_send != 0x0a))
+            {
+                return;
+            }
+            if (flag_send == 0x0a)
+            {
+                frame_long = (byte)(10 + read_long);   //M FF O FF S FF O FF T FF,数据,校验
+            }
+            else
+            {
+                frame_long = (byte)(5 + read_long);    //80 7f 命令 长度 数据 校验
+            }
+            try
+            {
+                while ((serialPort1.BytesToRead > 0) && (read_num_now < frame_long))
+                {
+                    read_byte[read_num_now] = (byte)serialPort1.ReadByte();
+                    read_num_now++;
+                }
+            }
+            catch (Exception)
+            {
+                return;
+            }
+            if (read_num_now < frame_long)
+            {
+                return;
+            }
+
+            if (flag_send == 0x0a)
+            {
+                for (j = 0; j < frame_long - 1; j++)
+                {
+                    c += read_byte[j];
+                }
+                if ((read_byte[8] == command_byte) && (c == read_byte[frame_long - 1]))
+                {
+                    flag_read_ok = 3;
+                }
+                else
+                {
+                    flag_read_ok = 2;
+                }
+                flag_send = 0;
+                return;
+            }
+
+            for (j = 3; j < frame_long - 1; j++)
+            {
+                c += read_byte[j];
+            }
+            if ((read_byte[0] != HEAD_BYTE1) || (read_byte[1] != HEAD_BYTE2) || (read_byte[2] != command_byte) || (c != read_byte[frame_long - 1]))
+            {
+                if (flag_send != 0x01)
+                {
+                    flag_read_ok = 2;
+                    flag_send = 0;
+                }
+            }
+            else if (flag_send == 0x01)
+            {
+                flag_connect_status = read_byte[4];   //1 已连接, 2 已连接但没有驱动
+                flag_send = 2;
+            }
+            else
+            {
+                if (read_byte[4] == 0x01)
+                {
+                    flag_read_ok = 4;
+                }
+                else
+                {
+                    flag_read_ok = 2;
+                }
+                flag_send = 0;
+            }
         }
 
+        //读驱动: 发送读命令, 应答由 timer1_Tick 在超时时读取 (flag_send 6)
         private void button_read_driver_Click(object sender, EventArgs e)
         {
+            byte[] buf = new byte[6];
+
+            try
+            {
+                if (!serialPort1.IsOpen)
+                {
+                    if (flag_language == 0)
+                    {
+                        MessageBox.Show("COM is closed,please reconnect");
+                    }
+                    else
+                    {
+                        MessageBox.Show("端口未打开，请重新连接");
+                    }
+                    return;
+                }
+                if (flag_send != 0)
+                {
+                    if (flag_language == 0)
+                    {
+                        MessageBox.Show("It is busy now");
+                    }
+                    else
+                    {
+                        MessageBox.Show("系统正忙");
+                    }
+                    return;
+                }
+                buf[0] = HEAD_BYTE1;
+                buf[1] = HEAD_BYTE2;
+                buf[2] = 0xad;
+                buf[3] = 0x01;
+                buf[4] = 0xdd;
+                buf[5] = 0xde;
+                if (serialPort1.BytesToRead > 0)
+                {
+                    serialPort1.DiscardInBuffer();
+                }
+                serialPort1.Write(buf, 0, 6);
+                String_read_driver_test = "";
+                time1_count = 0;
+                flag_send = 6;
+                read_num_now = 0;
+                command_byte = 0xad;
+                read_time_out = 30;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message + "  读取驱动失败");
+            }
         }
 
+        //配置前检查界面参数, 有错误时提示并返回 false
         public bool check_configure_param()
         {
-            return true;
+            string str_error = "";
+            string str_error_en = "";
+
+            try
+            {
+                if ((float)Convert.ToDouble(textBox_Set100_I.Text) > (float)Convert.ToDouble(textBox_Max100_I.Text))
+                {
+                    str_error_en = "Error:Output current > Max current";
+                    str_error = "错误：输出电流 > 最大电流";
+                }
+                else if (Convert.ToInt32(textBox_min_value.Text) > 100 || Convert.ToInt32(textBox_min_value.Text) < 0)
+                {
+                    str_error_en = "Min value is wrong";
+                    str_error = "最小值 错误";
+                }
+                else if (Convert.ToInt32(textBox_off_value.Text) > 98 || Convert.ToInt32(textBox_off_value.Text) < 1)
+                {
+                    str_error_en = "Off value is wrong";
+                    str_error = "关断值 错误";
+                }
+                else if (Convert.ToInt32(textBox_on_value.Text) > 100 || Convert.ToInt32(textBox_on_value.Text) - Convert.ToInt32(textBox_off_value.Text) < 2)
+                {
+                    str_error_en = "On value is wrong";
+                    str_error = "恢复值 错误";
+                }
+                else if (Convert.ToInt32(textBox_OTP.Text) > 120 || Convert.ToInt32(textBox_OTP.Text) < 50)
+                {
+                    str_error_en = "OTP value is wrong";
+                    str_error = "OTP值 错误";
+                }
+                else if ((byte)comboBox_soft_start_value.SelectedIndex >= SOFT_START_VALUE_MAX || (byte)comboBox_DIM_gear.SelectedIndex >= DIM_GEAR_MAX
+                      || (byte)comboBox_PWM_rate.SelectedIndex >= PWM_RATE_MAX || (byte)comboBox_resistance_gear.SelectedIndex >= RESISTANCE_GEAR_MAX
+                      || (byte)comboBox_gradual_change.SelectedIndex >= GRADUAL_CHANGE_MAX || (byte)comboBox_off_value.SelectedIndex >= OFF_VALUE_MAX
+                      || (byte)comboBox_on_value.SelectedIndex >= ON_VALUE_MAX)
+                {
+                    str_error_en = "The param of the list is wrong";
+                    str_error = "下拉列表参数错误";
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return false;
+            }
+            if (str_error != "")
+            {
+                if (flag_language == 0)
+                {
+                    MessageBox.Show(str_error_en);
+                }
+                else
+                {
+                    MessageBox.Show(str_error);
+                }
+                return false;
+            }
+            return check_GSBC_param(true);
         }
 
+        //配置驱动: 按读驱动应答的数据格式发送界面参数 (flag_send 5)
         private void button_configure_param_Click(object sender, EventArgs e)
         {
+            CheckBox[] step = { checkBox_time_ctr1, checkBox_time_ctr2, checkBox_time_ctr3, checkBox_time_ctr4, checkBox_time_ctr5, checkBox_time_ctr6, checkBox_time_ctr7 };
+            NumericUpDown[] hour = { numericUpDown_time_ctr_H1, numericUpDown_time_ctr_H2, numericUpDown_time_ctr_H3, numericUpDown_time_ctr_H4, numericUpDown_time_ctr_H5, numericUpDown_time_ctr_H6, numericUpDown_time_ctr_H7 };
+            NumericUpDown[] minute = { numericUpDown_time_ctr_M1, numericUpDown_time_ctr_M2, numericUpDown_time_ctr_M3, numericUpDown_time_ctr_M4, numericUpDown_time_ctr_M5, numericUpDown_time_ctr_M6, numericUpDown_time_ctr_M7 };
+            NumericUpDown[] power = { numericUpDown_time_ctr_P1, numericUpDown_time_ctr_P2, numericUpDown_time_ctr_P3, numericUpDown_time_ctr_P4, numericUpDown_time_ctr_P5, numericUpDown_time_ctr_P6, numericUpDown_time_ctr_P7 };
+            byte[] buf = new byte[80];
+            ushort i_temp;
+            byte n = 0;
+            byte i;
+            byte j;
+
+            if (!check_configure_param())
+            {
+                return;
+            }
+            try
+            {
+                if (!serialPort1.IsOpen)
+                {
+                    if (flag_language == 0)
+                    {
+                        MessageBox.Show("COM is closed,please reconnect");
+                    }
+                    else
+                    {
+                        MessageBox.Show("端口未打开，请重新连接");
+                    }
+                    return;
+                }
+                if (flag_send != 0)
+                {
+                    if (flag_language == 0)
+                    {
+                        MessageBox.Show("It is busy now");
+                    }
+                    else
+                    {
+                        MessageBox.Show("系统正忙");
+                    }
+                    return;
+                }
+
+                buf[0] = HEAD_BYTE1;
+                buf[1] = HEAD_BYTE2;
+                buf[2] = 0xa5;
+                buf[4] = (byte)(((selected_series + 1) << 5) | (selected_model & 0x1f));  //系列,型号
+                i_temp = (ushort)(Convert.ToDouble(textBox_Max100_I.Text) * 1000.0 + 0.5);  //最大电流 mA
+                buf[5] = (byte)(i_temp >> 8);
+                buf[6] = (byte)(i_temp & 0xff);
+                i_temp = (ushort)(Convert.ToDouble(textBox_Set100_I.Text) * 1000.0 + 0.5);  //设定电流 mA
+                buf[7] = (byte)(i_temp >> 8);
+                buf[8] = (byte)(i_temp & 0xff);
+                if (checkBox_Dim_line.Checked && !checkBox_Dim_timer.Checked)
+                {
+                    buf[9] = 0x0a;   //信号线调光
+                }
+                else if (!checkBox_Dim_line.Checked && checkBox_compatible_signal_dimming.Checked)
+                {
+                    buf[9] = 0x0d;   //定时调光 + 兼容信号线调光
+                }
+                else if (!checkBox_Dim_line.Checked)
+                {
+                    buf[9] = 0x0b;   //定时调光
+                }
+                else
+                {
+                    buf[9] = 0x0c;   //两者
+                }
+                buf[10] = (byte)(Convert.ToByte(comboBox_soft_start_value.Text) / 10);
+                if (checkBox_soft_start.Checked)
+                {
+                    buf[10] |= 0x80;
+                }
+                buf[11] = (byte)(checkBox_sense_direction.Checked ? 0xb0 : 0xa0);
+                buf[11] |= (byte)(comboBox_DIM_gear.SelectedIndex == 0 ? 0x05 : 0x0a);
+                buf[12] = Convert.ToByte(textBox_min_value.Text);
+                if (checkBox_output_off_enable.Checked)
+                {
+                    buf[12] |= 0x80;
+                }
+                buf[13] = Convert.ToByte(textBox_off_value.Text);
+                buf[14] = Convert.ToByte(textBox_on_value.Text);
+                if (checkBox_Enable_Adaptive_duration.Checked)
+                {
+                    buf[15] = (byte)(0x80 | (byte)numericUpDown_Reference_days.Value);
+                    buf[16] = (byte)numericUpDown_defualt_H.Value;
+                }
+                buf[17] = Convert.ToByte(comboBox_gradual_change.Text);
+                if (checkBox_circulate.Checked)
+                {
+                    buf[17] |= 0x80;
+                }
+                while ((n < 7) && step[n].Checked)   //工步数
+                {
+                    n++;
+                }
+                buf[18] = n;
+                if (checkBox_time_ctr0.Checked)
+                {
+                    buf[19] = (byte)numericUpDown_time_ctr_S0.Value;
+                }
+                buf[20] = (byte)numericUpDown_time_ctr_P0.Value;
+                for (i = 0; i < n; i++)
+                {
+                    if (hour[i].Value == 0)
+                    {
+                        buf[21 + 2 * i] = (byte)minute[i].Value;   //分钟
+                    }
+                    else
+                    {
+                        buf[21 + 2 * i] = (byte)(0x80 | (byte)(hour[i].Value * 6 + minute[i].Value / 10));  //10分钟
+                    }
+                    buf[22 + 2 * i] = (byte)power[i].Value;
+                }
+                j = (byte)(21 + 2 * n);
+                if (checkBox_enable_compensate.Checked)   //光衰补偿
+                {
+                    buf[j] = 0x1f;
+                    j++;
+                    for (i = 1; i <= 14; i++)
+                    {
+                        buf[j] = byte_KH[i];
+                        buf[j + 1] = byte_IP[i];
+                        j += 2;
+                    }
+                }
+                if (j < 24)
+                {
+                    j = 24;   //数据长度至少 20
+                }
+                buf[3] = (byte)(j - 4);
+                buf[j] = 0;
+                for (i = 3; i < j; i++)
+                {
+                    buf[j] += buf[i];
+                }
+
+                if (serialPort1.BytesToRead > 0)
+                {
+                    serialPort1.DiscardInBuffer();
+                }
+                serialPort1.Write(buf, 0, j + 1);
+                time1_count = 0;
+                flag_send = 5;
+                read_long = 1;
+                read_num_now = 0;
+                command_byte = 0x05;
+                read_time_out = 30;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message + "  配置驱动失败");
+            }
         }
 
         private void Window_LED_Programer_FormClosing(object sender, FormClosingEventArgs e)
         {
+            timer1.Enabled = false;
         }
 
         private void Window_LED_Programer_FormClosed(object sender, FormClosedEventArgs e)
         {
+            if (serialPort1.IsOpen == true)
+            {
+                serialPort1.Close();
+            }
         }
     }
 }

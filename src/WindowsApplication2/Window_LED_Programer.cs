@@ -662,7 +662,7 @@ namespace WindowsApplication2
                 comboBox_model.Items.Add(model_buf[selected_series, k]);
             }
             k = 0;
-            if ((flag_read_ok == 7) && ((read_byte[4] & 0x1f) < model_count[selected_series]))
+            if ((flag_send == 7) && ((read_byte[4] & 0x1f) < model_count[selected_series]))
             {
                 k = (ushort)(read_byte[4] & 0x1f);
             }
