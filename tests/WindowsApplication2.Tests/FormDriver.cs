@@ -25,6 +25,8 @@ namespace WindowsApplication2.Tests
             closer.Tick += CloseMessageBoxes;
             closer.Start();
             Form = new Programer_Cs();
+            Form.StartPosition = FormStartPosition.Manual;   // on the screen, not cascaded off it
+            Form.Location = System.Drawing.Point.Empty;
             Form.Show();
             Pump(200);
         }
