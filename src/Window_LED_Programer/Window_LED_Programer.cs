@@ -992,9 +992,6 @@ namespace WindowsApplication2
        		 }
          }	
         }
-	
-
-
 
         //连接/断开: 打开 comboBox_com 所选端口并发送连接命令, 与 timer1_Tick 重试时相同
         private void button_connect_Click(object sender, EventArgs e)
