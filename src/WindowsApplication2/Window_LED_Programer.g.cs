@@ -230,6 +230,7 @@ namespace WindowsApplication2
             catch (Exception ee)
             {
                 MessageBox.Show(ee.Message);
+                return false;
             }
             if (temp1 > ed_I)
             {
@@ -342,7 +343,7 @@ namespace WindowsApplication2
                 return false;
             }
 
-            FileStream fs = new FileStream(str_buf, FileMode.Create);
+            MemoryStream fs = new MemoryStream();
             BinaryWriter w = new BinaryWriter(fs);
             try
             {
@@ -853,6 +854,7 @@ namespace WindowsApplication2
             fs.Close();
             if (ret == true)
             {
+                File.WriteAllBytes(str_buf, fs.ToArray());
                 return true;
             }
             else

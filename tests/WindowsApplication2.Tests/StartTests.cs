@@ -51,6 +51,12 @@ namespace WindowsApplication2.Tests
                 Assert.Contains("保存配置成功", d.Messages);
                 Assert.Equal(94, new FileInfo(file).Length);
 
+                byte[] saved = File.ReadAllBytes(file);
+                d.Set("textBox_Set100_I", "1.2A");
+                d.Call("saveFileDialog1_FileOk", d.Form, new System.ComponentModel.CancelEventArgs());
+                Assert.Single(d.Messages, "保存配置成功");
+                Assert.Equal(saved, File.ReadAllBytes(file));
+
                 d.Set("textBox_Set100_I", "0.5");
                 d.Set("textBox_min_value", "40");
                 d.Get<OpenFileDialog>("openFileDialog1").FileName = file;
