@@ -5,7 +5,7 @@ It creates a pseudo-terminal, links it as COMn in the given folder (the program'
 directory, where Mono opens a port name such as COM3), and answers the program's frames from its
 own state, as README.md's protocol section lays them out:
   connect      80 7f a2 01 dd de       ->  80 7f 02 01 STATUS CK   (STATUS 1: driver attached, 2: none)
-  read driver  80 7f ad 01 dd de       ->  80 7f ad LEN DATA CK, sent in a block of 90 bytes (zeros after)
+  read driver  80 7f ad 01 dd de       ->  80 7f ad LEN DATA CK
   configure    80 7f a5 LEN DATA CK    ->  80 7f 05 01 RESULT CK   (RESULT 1: stored, 0: no driver)
   system param M FF O FF S FF O FF T FF CK -> the same 10 bytes, 14 words (hi, lo), then the sum of all
 CK = (LEN + sum of DATA) & 0xff. What a configure sends is stored and returned by the next read.
@@ -20,8 +20,6 @@ import select
 import signal
 import sys
 import tty
-
-READ_BLOCK = 90
 
 
 def frame(cmd, data):
@@ -74,8 +72,7 @@ class Driver:
                 if cmd == 0xA2:
                     out += frame(0x02, [1 if self.attached else 2])
                 elif cmd == 0xAD and self.attached:
-                    reply = frame(0xAD, self.data)
-                    out += reply + bytes(READ_BLOCK - len(reply))
+                    out += frame(0xAD, self.data)
                 elif cmd == 0xA5:
                     if self.attached:
                         self.data = data

@@ -975,7 +975,10 @@ namespace WindowsApplication2
 	      		      
                             }
         	           }
+                     if ((serialPort1.BytesToRead)>0)
+                       {
 			         counter=(byte)serialPort1.ReadByte();
+                       }
                      }
                     serialPort1.DiscardInBuffer();
        		  }

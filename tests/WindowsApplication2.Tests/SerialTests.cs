@@ -70,6 +70,7 @@ namespace WindowsApplication2.Tests
             using (FormDriver d = new FormDriver())
             {
                 Connect(d);
+                d.Get<SerialPort>("serialPort1").ReadTimeout = 2000;   // a read past the reply fails instead of hanging
                 d.Get<ComboBox>("comboBox_model").SelectedIndex = 2;
                 d.Set("textBox_Set100_I", "2.5");
                 d.Set("textBox_min_value", "30");
