@@ -342,12 +342,12 @@ namespace WindowsApplication2
                       counter=1;
                       judge_error|=0x08;
                     }
+                   numericUpDown_defualt_H.Value=(int)counter;  
                       }
                    else
                       {
                       checkBox_Enable_Adaptive_duration.Checked=false;  //2013-8-2
                       }
-                   numericUpDown_defualt_H.Value=(int)counter;  
 
                       if ((read_byte[17]&0x80)!=0)  //2012.8.16
                       {

@@ -74,6 +74,7 @@ namespace WindowsApplication2.Tests
                 d.Get<ComboBox>("comboBox_model").SelectedIndex = 2;
                 d.Set("textBox_Set100_I", "2.5");
                 d.Set("textBox_min_value", "30");
+                d.Set("textBox_on_value", "30");
                 d.Get<NumericUpDown>("numericUpDown_time_ctr_H1").Value = 3;
                 d.Get<NumericUpDown>("numericUpDown_time_ctr_P1").Value = 80;
                 d.Get<CheckBox>("checkBox_time_ctr2").Checked = true;
@@ -95,6 +96,8 @@ namespace WindowsApplication2.Tests
                 Assert.Equal(2, d.Get<ComboBox>("comboBox_model").SelectedIndex);
                 Assert.Equal("2.5", d.Text("textBox_Max_I"));
                 Assert.Equal("30", d.Text("textBox_min_value"));
+                Assert.Equal("30", d.Text("textBox_on_value"));
+                Assert.Equal(12, d.Get<NumericUpDown>("numericUpDown_defualt_H").Value);   // adaptive duration off: left as it was
                 Assert.Equal(3, d.Get<NumericUpDown>("numericUpDown_time_ctr_H1").Value);
                 Assert.Equal(80, d.Get<NumericUpDown>("numericUpDown_time_ctr_P1").Value);
                 Assert.True(d.Get<CheckBox>("checkBox_time_ctr2").Checked);
