@@ -52,9 +52,11 @@ namespace WindowsApplication2
 		      time_S++;
 		      if (time_S>=60)
 		        {
+		          time_S=0;
 		          time_M++;
 		          if (time_M>=60)
 		            {
+		              time_M=0;
 		              time_H++;
 		              if (time_H>=24)
 		                {
