@@ -755,8 +755,8 @@ namespace WindowsApplication2
                                     serialPort1.ReadLine();
                               }
 			      			     
-							command_btye[0]=0x80;
-							command_btye[1]=0x7f;
+							command_btye[0]=HEAD_BYTE1;
+							command_btye[1]=HEAD_BYTE2;
 							command_btye[2]=0xa2;
 							command_btye[3]=0x01;
 							command_btye[4]=0xdd;
@@ -875,7 +875,7 @@ namespace WindowsApplication2
                          read_byte[(int)read_num_now]=counter;
                          read_num_now++;
 
-                        if (((read_byte[0]==(byte)0x80) && (read_byte[1]==(byte)0x7f))&& (read_byte[2]==(byte)0xad))  //2012.8.18
+                        if (((read_byte[0]==HEAD_BYTE1) && (read_byte[1]==HEAD_BYTE2))&& (read_byte[2]==0xad))  //2012.8.18
   	    		           {
   	    		            String_read_driver_test+=" ";
                          String_read_driver_test+=System.Convert.ToString(read_byte[0]);
@@ -1018,8 +1018,8 @@ namespace WindowsApplication2
                     {
                         serialPort1.DiscardInBuffer();
                     }
-                    command_btye[0] = 0x80;
-                    command_btye[1] = 0x7f;
+                    command_btye[0] = HEAD_BYTE1;
+                    command_btye[1] = HEAD_BYTE2;
                     command_btye[2] = 0xa2;
                     command_btye[3] = 0x01;
                     command_btye[4] = 0xdd;

@@ -43,9 +43,9 @@ public partial class Window_LED_Programer :   System.Windows.Forms.Form
                 try
                 {
                     table_length = (byte)op.Length;
-                    if (table_length >= 94) //94
+                    if (table_length >= SAVE_LENTH_MAX)
                     {
-                        data_temp = f.ReadBytes(94);//读取94个字节的长度,以字节数组返回值    
+                        data_temp = f.ReadBytes(SAVE_LENTH_MAX);//读取94个字节的长度,以字节数组返回值    
                         if (((data_temp[0] == 0x00) && (data_temp[1] == 0x11)))
                         {
                             table_length = 0;
@@ -161,7 +161,7 @@ public partial class Window_LED_Programer :   System.Windows.Forms.Form
                                     checkBox_soft_start.Checked = false;
                                 }
 
-                                if (data_temp[7] < 7)
+                                if (data_temp[7] < SOFT_START_VALUE_MAX)
                                 {
                                     comboBox_soft_start_value.SelectedIndex = data_temp[7];
                                 }
@@ -205,7 +205,7 @@ public partial class Window_LED_Programer :   System.Windows.Forms.Form
                                     checkBox_output_off_enable.Checked = false;
                                 }
 
-                                if (data_temp[16] < 2)
+                                if (data_temp[16] < DIM_GEAR_MAX)
                                 {
                                     comboBox_DIM_gear.SelectedIndex = data_temp[16];
                                 }
@@ -215,7 +215,7 @@ public partial class Window_LED_Programer :   System.Windows.Forms.Form
                                     flag_result = 2;
                                 }
 
-                                if (data_temp[17] < 9)
+                                if (data_temp[17] < PWM_RATE_MAX)
                                 {
                                     comboBox_PWM_rate.SelectedIndex = data_temp[17];
                                 }
@@ -227,7 +227,7 @@ public partial class Window_LED_Programer :   System.Windows.Forms.Form
 
 
                                
-                                if (data_temp[18] < 6) //驱动器最后一级电阻
+                                if (data_temp[18] < RESISTANCE_GEAR_MAX) //驱动器最后一级电阻
                                 {
                                     comboBox_resistance_gear.SelectedIndex = data_temp[18];
                                 }
@@ -237,7 +237,7 @@ public partial class Window_LED_Programer :   System.Windows.Forms.Form
                                     flag_result = 2;
                                 }
 
-                                if (data_temp[19] < 20) //关断下限
+                                if (data_temp[19] < OFF_VALUE_MAX) //关断下限
                                 {
                                     comboBox_off_value.SelectedIndex = data_temp[19];
                                 }
@@ -247,7 +247,7 @@ public partial class Window_LED_Programer :   System.Windows.Forms.Form
                                     flag_result = 2;
                                 }
 
-                                if (data_temp[20] < 20) //开启上限
+                                if (data_temp[20] < ON_VALUE_MAX) //开启上限
                                 {
                                     comboBox_on_value.SelectedIndex = data_temp[20];
                                 }
@@ -372,7 +372,7 @@ public partial class Window_LED_Programer :   System.Windows.Forms.Form
 
 
                                 
-                                if (data_temp[45] < 7)//渐变速率
+                                if (data_temp[45] < GRADUAL_CHANGE_MAX)//渐变速率
                                 {
                                     comboBox_gradual_change.SelectedIndex = data_temp[45];
                                 }
