@@ -96,7 +96,7 @@ namespace WindowsApplication2
              		 i_sum_JD=(System.UInt32)(read_byte[13]<<24);
              		 i_sum_JD+=(System.UInt32)(read_byte[15]<<16);
              		 i_sum_JD+=(System.UInt32)(read_byte[17]<<8);
-             		 i_sum_JD+=(System.UInt32)(read_byte[19]);
+             		 i_sum_JD+=read_byte[19];
              		 textBox_gwcs.Text=System.Convert.ToString(i_sum_JD);
 
           		  if (read_byte[21]>120)
@@ -140,7 +140,7 @@ namespace WindowsApplication2
                    i_sum_JD=(System.UInt32)(read_byte[27]<<24);
                    i_sum_JD+=(System.UInt32)(read_byte[29]<<16);
                    i_sum_JD+=(System.UInt32)(read_byte[31]<<8);
-                   i_sum_JD+=(System.UInt32)(read_byte[33]);
+                   i_sum_JD+=read_byte[33];
                    textBox_work_time_Y.Text=System.Convert.ToString((i_sum_JD/24)/365);
                    textBox_work_time_D.Text=System.Convert.ToString((i_sum_JD/24)%365);
                    textBox_work_time_H.Text=System.Convert.ToString(i_sum_JD%24);
@@ -337,14 +337,14 @@ namespace WindowsApplication2
                       counter=7;
                       judge_error|=0x08;
                     }
-                  numericUpDown_Reference_days.Value=(int)counter;  
+                  numericUpDown_Reference_days.Value=counter;  
                    counter=(byte)(read_byte[16]&0x1f);
                   if ((counter>24)||(counter<1))  //2013-7-31
                     {
                       counter=1;
                       judge_error|=0x08;
                     }
-                   numericUpDown_defualt_H.Value=(int)counter;  
+                   numericUpDown_defualt_H.Value=counter;  
                       }
                    else
                       {
@@ -416,7 +416,7 @@ namespace WindowsApplication2
                            numericUpDown_time_ctr_H1.Value=counter/6;
                            numericUpDown_time_ctr_M1.Value=(counter%6)*10;
                          }
-                         numericUpDown_time_ctr_P1.Value=(int)read_byte[22];
+                         numericUpDown_time_ctr_P1.Value=read_byte[22];
                           }
                        if (read_byte[18]>=2)  //work total number
                          {
@@ -433,7 +433,7 @@ namespace WindowsApplication2
                            numericUpDown_time_ctr_H2.Value=counter/6;
                            numericUpDown_time_ctr_M2.Value=(counter%6)*10;
                          }
-                      numericUpDown_time_ctr_P2.Value=(int)read_byte[24];
+                      numericUpDown_time_ctr_P2.Value=read_byte[24];
                         }
                       if (read_byte[18]>=3)  //work total number
                       {
@@ -450,7 +450,7 @@ namespace WindowsApplication2
                            numericUpDown_time_ctr_H3.Value=counter/6;
                            numericUpDown_time_ctr_M3.Value=(counter%6)*10;
                          }
-                         numericUpDown_time_ctr_P3.Value=(int)read_byte[26];
+                         numericUpDown_time_ctr_P3.Value=read_byte[26];
                        }
                        if (read_byte[18]>=4)  //work total number
                        {
@@ -467,7 +467,7 @@ namespace WindowsApplication2
                            numericUpDown_time_ctr_H4.Value=counter/6;
                            numericUpDown_time_ctr_M4.Value=(counter%6)*10;
                          }
-                        numericUpDown_time_ctr_P4.Value=(int)read_byte[28];
+                        numericUpDown_time_ctr_P4.Value=read_byte[28];
                      }
                     if (read_byte[18]>=5)  //work total number
                     {
@@ -484,7 +484,7 @@ namespace WindowsApplication2
                            numericUpDown_time_ctr_H5.Value=counter/6;
                            numericUpDown_time_ctr_M5.Value=(counter%6)*10;
                          }
-                    numericUpDown_time_ctr_P5.Value=(int)read_byte[30];
+                    numericUpDown_time_ctr_P5.Value=read_byte[30];
                      }
                    if (read_byte[18]>=6)  //work total number
                     {
@@ -501,7 +501,7 @@ namespace WindowsApplication2
                            numericUpDown_time_ctr_H6.Value=counter/6;
                            numericUpDown_time_ctr_M6.Value=(counter%6)*10;
                          }
-                     numericUpDown_time_ctr_P6.Value=(int)read_byte[32];
+                     numericUpDown_time_ctr_P6.Value=read_byte[32];
                     }
                   if (read_byte[18]>=7)  //work total number
                     {
@@ -518,7 +518,7 @@ namespace WindowsApplication2
                            numericUpDown_time_ctr_H7.Value=counter/6;
                            numericUpDown_time_ctr_M7.Value=(counter%6)*10;
                          }
-                      numericUpDown_time_ctr_P7.Value=(int)read_byte[34];
+                      numericUpDown_time_ctr_P7.Value=read_byte[34];
                    }
                    if (read_byte[18]>7)
                    {
@@ -860,19 +860,19 @@ namespace WindowsApplication2
                      {
                          read_num_now=0;
                          counter=(byte)serialPort1.ReadByte();
-                         read_byte[(int)read_num_now]=counter;
+                         read_byte[read_num_now]=counter;
                          read_num_now++;
 
                          counter=(byte)serialPort1.ReadByte();
-                         read_byte[(int)read_num_now]=counter;
+                         read_byte[read_num_now]=counter;
                          read_num_now++;
 
                          counter=(byte)serialPort1.ReadByte();
-                         read_byte[(int)read_num_now]=counter;
+                         read_byte[read_num_now]=counter;
                          read_num_now++;
 
                          counter=(byte)serialPort1.ReadByte();
-                         read_byte[(int)read_num_now]=counter;
+                         read_byte[read_num_now]=counter;
                          read_num_now++;
 
                         if (((read_byte[0]==HEAD_BYTE1) && (read_byte[1]==HEAD_BYTE2))&& (read_byte[2]==0xad))  //2012.8.18
@@ -910,7 +910,7 @@ namespace WindowsApplication2
                                j=0;
                                while((j<counter)&&(j<80))
                                  {
-                               read_byte[(int)(j+4)]=(byte)serialPort1.ReadByte();
+                               read_byte[j+4]=(byte)serialPort1.ReadByte();
                                  j++;
                                  }
                              }

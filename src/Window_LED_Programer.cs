@@ -648,10 +648,10 @@ public partial class Window_LED_Programer :   System.Windows.Forms.Form
                 label_dim_curve9.Visible = true;
                 label_dim_curve10.Visible = false;
 
-                label_dim_curve5.Text = Convert.ToString((byte)(P_min_value / 10)) + "." + Convert.ToString((byte)(P_min_value % 10));//最低阀值
+                label_dim_curve5.Text = Convert.ToString(P_min_value / 10) + "." + Convert.ToString(P_min_value % 10);//最低阀值
                 label_dim_curve3.Text = textBox_min_value.Text + "%";
-                label_dim_curve8.Text =  Convert.ToString((byte)(P_off_value/10)) + "." + Convert.ToString((byte)(P_off_value % 10));//关断阀值
-                label_dim_curve9.Text =  Convert.ToString((byte)(P_on_value/10))+"." + Convert.ToString((byte)(P_on_value%10));//恢复阀值
+                label_dim_curve8.Text =  Convert.ToString(P_off_value/10) + "." + Convert.ToString(P_off_value % 10);//关断阀值
+                label_dim_curve9.Text =  Convert.ToString(P_on_value/10)+"." + Convert.ToString(P_on_value%10);//恢复阀值
 
 
             }
@@ -667,10 +667,10 @@ public partial class Window_LED_Programer :   System.Windows.Forms.Form
                 label_dim_curve9.Visible = false;
                 label_dim_curve10.Visible = false;
 
-                label_dim_curve5.Text = Convert.ToString((byte)(P_min_value / 10)) + "." + Convert.ToString((byte)(P_min_value % 10));//最低阀值
+                label_dim_curve5.Text = Convert.ToString(P_min_value / 10) + "." + Convert.ToString(P_min_value % 10);//最低阀值
                 label_dim_curve3.Text = textBox_min_value.Text + "%";
-                label_dim_curve8.Text =  Convert.ToString((byte)(P_off_value/10)) + "." + Convert.ToString((byte)(P_off_value % 10));//关断阀值
-                label_dim_curve9.Text =  Convert.ToString((byte)(P_on_value/10))+"." + Convert.ToString((byte)(P_on_value%10));//恢复阀值
+                label_dim_curve8.Text =  Convert.ToString(P_off_value/10) + "." + Convert.ToString(P_off_value % 10);//关断阀值
+                label_dim_curve9.Text =  Convert.ToString(P_on_value/10)+"." + Convert.ToString(P_on_value%10);//恢复阀值
 
             }
             else//关断=>最低阀值=>恢复阀值 | 关断=>最低阀值 | 关断=>恢复阀值 | 无关断=>恢复=>最低
@@ -686,10 +686,10 @@ public partial class Window_LED_Programer :   System.Windows.Forms.Form
                     label_dim_curve8.Visible = true;
                     label_dim_curve9.Visible = true;
                     label_dim_curve10.Visible = false;
-                    label_dim_curve5.Text = Convert.ToString((byte)(P_on_value/10)) + "." + Convert.ToString((byte)(P_on_value%10));//恢复阀值
+                    label_dim_curve5.Text = Convert.ToString(P_on_value/10) + "." + Convert.ToString(P_on_value%10);//恢复阀值
                     label_dim_curve3.Text = textBox_min_value.Text + "%";
-                    label_dim_curve8.Text = Convert.ToString((byte)(P_off_value/10)) + "." + Convert.ToString((byte)(P_off_value % 10));//关断阀值
-                    label_dim_curve9.Text = Convert.ToString((byte)(P_min_value / 10)) + "." + Convert.ToString((byte)(P_min_value % 10));//最低阀值
+                    label_dim_curve8.Text = Convert.ToString(P_off_value/10) + "." + Convert.ToString(P_off_value % 10);//关断阀值
+                    label_dim_curve9.Text = Convert.ToString(P_min_value / 10) + "." + Convert.ToString(P_min_value % 10);//最低阀值
 
 
                 }
@@ -701,10 +701,10 @@ public partial class Window_LED_Programer :   System.Windows.Forms.Form
                     label_dim_curve8.Visible = true;
                     label_dim_curve9.Visible = false;
                     label_dim_curve10.Visible = true;
-                    label_dim_curve10.Text = Convert.ToString((byte)(P_on_value/10)) + "." + Convert.ToString((byte)(P_on_value % 10));//恢复阀值
+                    label_dim_curve10.Text = Convert.ToString(P_on_value/10) + "." + Convert.ToString(P_on_value % 10);//恢复阀值
                     label_dim_curve3.Text = textBox_off_value.Text+"%";
-                    label_dim_curve8.Text = Convert.ToString((byte)(P_off_value/10)) + "." + Convert.ToString((byte)(P_off_value % 10));//关断阀值
-                    label_dim_curve9.Text = Convert.ToString((byte)(P_min_value / 10)) + "." + Convert.ToString((byte)(P_min_value % 10));//最低阀值
+                    label_dim_curve8.Text = Convert.ToString(P_off_value/10) + "." + Convert.ToString(P_off_value % 10);//关断阀值
+                    label_dim_curve9.Text = Convert.ToString(P_min_value / 10) + "." + Convert.ToString(P_min_value % 10);//最低阀值
 
                 }
 
@@ -729,7 +729,7 @@ public partial class Window_LED_Programer :   System.Windows.Forms.Form
 
 
 
-            label_dim_curve10.Text = Convert.ToString((byte)(P_min_value / 10)) + "." + Convert.ToString((byte)(P_min_value % 10));//最低阀值
+            label_dim_curve10.Text = Convert.ToString(P_min_value / 10) + "." + Convert.ToString(P_min_value % 10);//最低阀值
             label_dim_curve3.Text = textBox_min_value.Text + "%";
  
 
