@@ -5,9 +5,6 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using System.Resources;
 using WindowsApplication2.Properties;
-using System.Threading;
-using System.Net.NetworkInformation;
-using System.Net.Sockets;
 
 namespace WindowsApplication2
 {

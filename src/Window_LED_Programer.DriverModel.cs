@@ -85,7 +85,6 @@ namespace WindowsApplication2
             ushort j;
             string abc = "COM1";
             string abc_true = "COM1";
-            byte[] abc_count = new byte[30];
             flag_connect_status = 0;
             i = 0;
             comboBox_com.Items.Clear();

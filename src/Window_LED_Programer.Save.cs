@@ -208,7 +208,7 @@ namespace WindowsApplication2
         // 保存上位机参数:由"保存配置"按键触发.
         public bool Saveparam(string str_buf)
         {
-            byte temp = 0, sum = 0, Value_Hsc = 0;
+            byte temp = 0, sum = 0;
             float temp1 = 0, temp2 = 0, temp3 = 0, temp6 = 0, temp7 = 0;
             ushort temp4 = 0, temp5 = 0, temp8 = 0, temp9 = 0, temp10 = 0;
             bool ret = false;
@@ -746,7 +746,6 @@ namespace WindowsApplication2
                 sum += temp;
 
                 temp = Convert.ToByte(textBox_kH1.Text);
-                Value_Hsc = temp;
                 w.Write(temp);
                 sum += temp;
 

@@ -20,11 +20,7 @@ public partial class Window_LED_Programer :   System.Windows.Forms.Form
             byte[] data_temp = new byte[128]; // 128   文件数据
             byte table_length; // 数据表长度
             byte i;
-            float value_get = 0;
-            float value_get0 = 0;
-            float value_get1 = 0;
             float value_get2 = 0;
-            float value_get3=0;
             ushort value_get5 = 0;
             ushort value_get6 = 0;        
             ushort value_get7 = 0;
@@ -175,12 +171,9 @@ public partial class Window_LED_Programer :   System.Windows.Forms.Form
                                 value_get5 = (ushort)(data_temp[8] << 8 | data_temp[9]); //电流扩大1000倍
                                 value_get6 = (ushort)(data_temp[10] << 8 | data_temp[11]);
                                 value_get7 = (ushort)(data_temp[12] << 8 | data_temp[13]);
-                                value_get = value_get5 / 1000.0f;
-                                value_get0 = value_get6;
-                                value_get1 = value_get7;
-                                sj_I = value_get;
-                                sj_U = value_get0;
-                                sj_P = value_get1;
+                                sj_I = value_get5 / 1000.0f;
+                                sj_U = value_get6;
+                                sj_P = value_get7;
                                 textBox_Max_I.Text = System.Convert.ToString(sj_I);
                                 textBox_Max_U.Text = System.Convert.ToString(sj_U);
                                 textBox_Max_P.Text = System.Convert.ToString(sj_P);
@@ -326,8 +319,8 @@ public partial class Window_LED_Programer :   System.Windows.Forms.Form
 
 
                                 numericUpDown_time_ctr_H1.Value = data_temp[22];
-                                numericUpDown_time_ctr_H2.Value = data_temp[23];;
-                                numericUpDown_time_ctr_H3.Value = data_temp[24];;
+                                numericUpDown_time_ctr_H2.Value = data_temp[23];
+                                numericUpDown_time_ctr_H3.Value = data_temp[24];
                                 numericUpDown_time_ctr_H4.Value = data_temp[25];
                                 numericUpDown_time_ctr_H5.Value = data_temp[26];
                                 numericUpDown_time_ctr_H6.Value = data_temp[27];
@@ -471,9 +464,8 @@ public partial class Window_LED_Programer :   System.Windows.Forms.Form
 
                                 //截止电流
                                 value_get2 = (ushort)(data_temp[88] << 8 | data_temp[89]);
-                                value_get3 = value_get2 / 1000.0f;
-                                I_set = value_get3;
-                                textBox_Set100_I.Text = System.Convert.ToString(value_get3);
+                                I_set = value_get2 / 1000.0f;
+                                textBox_Set100_I.Text = System.Convert.ToString(I_set);
 
 
 
