@@ -83,8 +83,8 @@ namespace WindowsApplication2
         {
             byte i;
             ushort j;
-            string abc = "COM1";
-            string abc_true = "COM1";
+            string com_name = "COM1";
+            string com_name_found = "COM1";
             flag_connect_status = 0;
             i = 0;
             comboBox_com.Items.Clear();
@@ -96,8 +96,8 @@ namespace WindowsApplication2
             {
                 try
                 {
-                    abc = "COM" + Convert.ToString(j);
-                    serialPort1.PortName = abc;
+                    com_name = "COM" + Convert.ToString(j);
+                    serialPort1.PortName = com_name;
                     if (serialPort1.IsOpen == false)
                         serialPort1.Open();
                     else
@@ -106,8 +106,8 @@ namespace WindowsApplication2
                 catch { }
                 if (serialPort1.IsOpen == true)
                 {
-                    comboBox_com.Items.Add(abc);
-                    abc_true = abc;
+                    comboBox_com.Items.Add(com_name);
+                    com_name_found = com_name;
                     i++;
                     com_port[j] = 1;
                     com_num_now = (byte)j;
@@ -121,10 +121,10 @@ namespace WindowsApplication2
             com_count_now = i;
             if (i > 0)
             {
-                comboBox_com.Text = abc_true;
+                comboBox_com.Text = com_name_found;
                 try
                 {
-                    serialPort1.PortName = abc_true;
+                    serialPort1.PortName = com_name_found;
                 }
                 catch { }
             }
@@ -161,10 +161,10 @@ namespace WindowsApplication2
             {
                 textBox_file.Text = System.IO.Directory.GetCurrentDirectory() + File_Driver_Param;
                 str_file_default_param = textBox_file.Text;
-                System.IO.FileStream F_HHH = System.IO.File.OpenRead(File_Driver_Model);
+                System.IO.FileStream file_model = System.IO.File.OpenRead(File_Driver_Model);
                 try
                 {
-                    System.IO.StreamReader Read_m = new System.IO.StreamReader(F_HHH);
+                    System.IO.StreamReader Read_m = new System.IO.StreamReader(file_model);
                     str_buf = "";
                     flag_series_model = 0;
                     i = 0;
@@ -592,7 +592,7 @@ namespace WindowsApplication2
                     textBox_Max_U.Text = Convert.ToString(ed_U);
                     textBox_Max_P.Text = Convert.ToString(ed_P);
                     Read_m.Close();
-                    F_HHH.Close();
+                    file_model.Close();
                 }
                 catch (System.Exception e)
                 {
