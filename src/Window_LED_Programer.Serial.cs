@@ -243,10 +243,12 @@ namespace WindowsApplication2
     
                       i_temp=(System.UInt16)((read_byte[5]<<8)&0xff00);
                       i_temp|=(System.UInt16)(read_byte[6]&0xff);
+                      textBox_Max100_I.Text=System.Convert.ToString((float)(i_temp/1000.0));
     
                        i_temp=(System.UInt16)((read_byte[7]<<8)&0xff00);
                        i_temp|=(System.UInt16)(read_byte[8]&0xff);
                        textBox_Max_I.Text=System.Convert.ToString((float)(i_temp/1000.0));
+                       textBox_Set100_I.Text=textBox_Max_I.Text;
 
                    if (read_byte[9]==0x0a) //手编
                       {

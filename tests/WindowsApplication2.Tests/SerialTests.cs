@@ -95,6 +95,7 @@ namespace WindowsApplication2.Tests
 
                 Assert.Equal(2, d.Get<ComboBox>("comboBox_model").SelectedIndex);
                 Assert.Equal("2.5", d.Text("textBox_Max_I"));
+                Assert.Equal("2.5", d.Text("textBox_Set100_I"));
                 Assert.Equal("30", d.Text("textBox_min_value"));
                 Assert.Equal("30", d.Text("textBox_on_value"));
                 Assert.Equal(12, d.Get<NumericUpDown>("numericUpDown_defualt_H").Value);   // adaptive duration off: left as it was
