@@ -754,7 +754,7 @@ namespace WindowsApplication2
     		              {
                             if((serialPort1.BytesToRead)>0) 
                               {
-                                    serialPort1.ReadLine();
+                                    serialPort1.DiscardInBuffer();
                               }
 			      			     
 							command_btye[0]=HEAD_BYTE1;

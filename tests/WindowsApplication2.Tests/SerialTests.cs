@@ -41,6 +41,26 @@ namespace WindowsApplication2.Tests
         }
 
         [Fact]
+        public void Connect_retry_goes_on_to_the_next_port_past_bytes_waiting_there()
+        {
+            using (new StandInBox("", "COM2"))
+            using (new StandInBox("--mute"))
+            using (FormDriver d = new FormDriver())
+            {
+                d.Get<SerialPort>("serialPort1").ReadTimeout = 2000;   // a read past the bytes fails instead of hanging
+                using (SerialPort other = new SerialPort("COM2", 2400))   // leaves the box's reply unread on COM2
+                {
+                    other.Open();
+                    other.Write(new byte[] { 0x80, 0x7f, 0xa2, 0x01, 0xdd, 0xde }, 0, 6);
+                    System.Threading.Thread.Sleep(300);
+                }
+                d.Call("button_connect_Click");
+                Assert.True(PumpUntil(d, () => d.Text("button_connect") == "断开", 6000));
+                Assert.Equal("COM2", d.Get<SerialPort>("serialPort1").PortName);
+            }
+        }
+
+        [Fact]
         public void Connected_box_without_a_driver_says_so()
         {
             using (new StandInBox("--no-driver"))

@@ -4,21 +4,22 @@ using System.IO;
 
 namespace WindowsApplication2.Tests
 {
-    // Starts stubs/programmer_box.py on COM3 in the program's working directory, and stops it.
+    // Starts stubs/programmer_box.py on COM3 (or the given port) in the program's working directory, and stops it.
     public sealed class StandInBox : IDisposable
     {
         private readonly Process box;
-        private readonly string link = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "COM3");
+        private readonly string link;
 
-        public StandInBox(string options)
+        public StandInBox(string options, string port = "COM3")
         {
+            link = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, port);
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(dir, "stubs", "programmer_box.py")))
             {
                 dir = Path.GetDirectoryName(dir.TrimEnd('/'));
             }
             box = Process.Start(new ProcessStartInfo("python3",
-                "\"" + Path.Combine(dir, "stubs", "programmer_box.py") + "\" --dir \"" + AppDomain.CurrentDomain.BaseDirectory + "\" --port COM3 " + options)
+                "\"" + Path.Combine(dir, "stubs", "programmer_box.py") + "\" --dir \"" + AppDomain.CurrentDomain.BaseDirectory + "\" --port " + port + " " + options)
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true
