@@ -842,6 +842,7 @@ namespace WindowsApplication2
                 sum += temp;
 
                 w.Write(sum);
+                File.WriteAllBytes(str_buf, fs.ToArray());
                 ret = true;
             }
             catch (Exception ee)
@@ -853,7 +854,6 @@ namespace WindowsApplication2
             fs.Close();
             if (ret == true)
             {
-                File.WriteAllBytes(str_buf, fs.ToArray());
                 return true;
             }
             else

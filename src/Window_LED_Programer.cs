@@ -33,7 +33,16 @@ public partial class Window_LED_Programer :   System.Windows.Forms.Form
 
             if (File.Exists(str_buf) == true)//是否存在文件?
             {
-                FileStream op = new FileStream(str_buf, FileMode.Open, FileAccess.Read); //得到文件流
+                FileStream op;
+                try
+                {
+                    op = new FileStream(str_buf, FileMode.Open, FileAccess.Read); //得到文件流
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return false;
+                }
                 BinaryReader f = new BinaryReader(op);//以二进制读取
 
                 try

@@ -74,6 +74,13 @@ namespace WindowsApplication2.Tests
                 File.WriteAllBytes(file, new byte[] { 0x00, 0x11, 0x01 });
                 Assert.False(d.Form.Importparam(file, 1));
                 Assert.Contains("文件长度错误", d.Messages);
+
+                using (new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.None))   // open in another program
+                {
+                    d.Call("saveFileDialog1_FileOk", d.Form, new System.ComponentModel.CancelEventArgs());
+                    Assert.Single(d.Messages, "保存配置成功");
+                    Assert.False(d.Form.Importparam(file, 1));
+                }
             }
         }
     }
