@@ -597,6 +597,7 @@ namespace WindowsApplication2
                 catch (System.Exception e)
                 {
                     System.Windows.Forms.MessageBox.Show(e.Message);
+                    file_model.Close();
                 }
             }
             else

@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -44,6 +46,28 @@ namespace WindowsApplication2.Tests
                 Assert.Equal("1.4", d.Text("textBox_Max100_I"));
                 Assert.Equal("85", d.Text("textBox_OTP"));
                 Assert.True(d.Get<CheckBox>("checkBox_output_off_enable").Checked);
+            }
+        }
+
+        [Fact]
+        public void Model_file_value_that_does_not_parse_is_shown_and_the_file_is_let_go()
+        {
+            string model = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Driver_model_param_phc.mos");
+            string good = File.ReadAllText(model);
+            File.WriteAllText(model, good.Replace("PHC-100W,100,", "PHC-100W,1.0.0,"));
+            try
+            {
+                using (FormDriver d = new FormDriver())
+                {
+                    Assert.Contains("Input string was not in a correct format.", d.Messages);
+                    File.WriteAllText(model, good);   // mended while the program runs
+                }
+            }
+            finally
+            {
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+                File.WriteAllText(model, good);
             }
         }
 
