@@ -173,13 +173,13 @@ namespace WindowsApplication2
                 {
                     serialPort1.DiscardInBuffer();
                 }
-                serialPort1.Write(buf, 0, 11);
                 time1_count = 0;
                 flag_send = 10;
                 read_long = 29;
                 read_num_now = 0;
                 command_byte = 0x54;
                 read_time_out = 20;
+                serialPort1.Write(buf, 0, 11);
             }
             catch (Exception ex)
             {

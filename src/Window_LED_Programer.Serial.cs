@@ -1026,7 +1026,6 @@ namespace WindowsApplication2
                     command_btye[3] = 0x01;
                     command_btye[4] = 0xdd;
                     command_btye[5] = 0xde;
-                    serialPort1.Write(command_btye, 0, 6);
                     flag_first_connect = 1;
                     time1_count = 0;
                     read_time_out = 30;
@@ -1034,6 +1033,7 @@ namespace WindowsApplication2
                     read_long = 1;
                     read_num_now = 0;
                     command_byte = 2;
+                    serialPort1.Write(command_btye, 0, 6);
                 }
                 catch (Exception ex)
                 {
@@ -1403,13 +1403,13 @@ namespace WindowsApplication2
                 {
                     serialPort1.DiscardInBuffer();
                 }
-                serialPort1.Write(buf, 0, j + 1);
                 time1_count = 0;
                 flag_send = 5;
                 read_long = 1;
                 read_num_now = 0;
                 command_byte = 0x05;
                 read_time_out = 30;
+                serialPort1.Write(buf, 0, j + 1);
             }
             catch (Exception ex)
             {
