@@ -496,6 +496,7 @@ namespace WindowsApplication2
         public void paint_tabPage1_curve()
         {
             System.Drawing.Graphics g = tabPage1.CreateGraphics();
+            System.Drawing.Pen pen = new System.Drawing.Pen(System.Drawing.Color.Blue, 2);
             float x0 = label_I0.Left + label_I0.Width / 2.0f;
             float x100 = label_I10.Left + label_I10.Width / 2.0f;
             float y0 = label_U0.Top + label_U0.Height / 2.0f;
@@ -518,11 +519,13 @@ namespace WindowsApplication2
                     }
                     curve[i] = new System.Drawing.PointF(x0 + (x100 - x0) * i / 100.0f, y0 - (y0 - y100) * U / 100.0f);
                 }
-                g.DrawLines(new System.Drawing.Pen(System.Drawing.Color.Blue, 2), curve);
+                g.DrawLines(pen, curve);
 
                 x = x0 + (x100 - x0) * I_set / I_max;  //设定电流
-                g.DrawLine(new System.Drawing.Pen(System.Drawing.Color.Red, 2), x, y0, x, y100);
+                pen.Color = System.Drawing.Color.Red;
+                g.DrawLine(pen, x, y0, x, y100);
             }
+            pen.Dispose();
             g.Dispose();
         }
 
@@ -530,6 +533,7 @@ namespace WindowsApplication2
         public void paint_time_curve()
         {
             System.Drawing.Graphics g = tabPage2_2.CreateGraphics();
+            System.Drawing.Pen pen = new System.Drawing.Pen(System.Drawing.Color.Blue, 2);
             CheckBox[] step = { checkBox_time_ctr1, checkBox_time_ctr2, checkBox_time_ctr3, checkBox_time_ctr4, checkBox_time_ctr5, checkBox_time_ctr6, checkBox_time_ctr7 };
             NumericUpDown[] hour = { numericUpDown_time_ctr_H1, numericUpDown_time_ctr_H2, numericUpDown_time_ctr_H3, numericUpDown_time_ctr_H4, numericUpDown_time_ctr_H5, numericUpDown_time_ctr_H6, numericUpDown_time_ctr_H7 };
             NumericUpDown[] minute = { numericUpDown_time_ctr_M1, numericUpDown_time_ctr_M2, numericUpDown_time_ctr_M3, numericUpDown_time_ctr_M4, numericUpDown_time_ctr_M5, numericUpDown_time_ctr_M6, numericUpDown_time_ctr_M7 };
@@ -581,8 +585,9 @@ namespace WindowsApplication2
             while (checkBox_circulate.Checked && t < 15 && t_end > 0);
             if (curve.Count >= 2)
             {
-                g.DrawLines(new System.Drawing.Pen(System.Drawing.Color.Blue, 2), curve.ToArray());
+                g.DrawLines(pen, curve.ToArray());
             }
+            pen.Dispose();
             g.Dispose();
         }
     }
